@@ -1,0 +1,37 @@
+namespace Model
+{
+    public class ClsSc_ProcExchQualityReportSub : DBUtility.ClsXt_BaseBillSub
+    {
+        public string HRemark;
+        public string HBillNo_bak;
+        public long HProcID;
+        public string HProcNumber;
+        public long HMaterID;
+        public string HMaterNumber;
+        public long HEmpID;
+        public string HEmpNumber;
+        public long HGroupID;
+        public string HGroupNumber;
+        public long HSourceID;
+        public string HBadBarCode;
+        public long HBadReasonID;
+        public double HBadCount;
+        public double HBadPrirce;
+        public double HBadMoney;
+        public long HCheckEmpID;
+        public long HICMOInterID;
+        public string HICMOBillNo;
+        public long HWWOrderInterID;
+        public long HWWOrderEntryID;
+        public string HWWOrderBillNo;
+        public long HSeOrderInterID;
+        public long HSeOrderEntryID;
+        public string HSeOrderBillNo;
+        public long HProcExchInterID;
+        public long HProcExchEntryID;
+        public string HProcExchBillNo;
+        public long HProcExchReportInterID;
+        public long HProcExchReportEntryID;
+        public string HProcExchReportBillNo;
+    }
+}
