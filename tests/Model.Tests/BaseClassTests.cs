@@ -1,6 +1,5 @@
 using System.Linq;
 using DBUtility;
-using Model;
 using Xunit;
 
 namespace Model.Tests
